@@ -9,24 +9,20 @@ namespace Tests
 {
     public class ModelTests
     {
-        private static CustomAttribute Field(Type type, string property)
+        private static (string, bool, string, string) Field(Type type, string property)
         {
-            return type.GetProperty(property).GetCustomAttribute<CustomAttribute>();
+            CustomAttribute field = type.GetProperty(property).GetCustomAttribute<CustomAttribute>();
+            return (field.Label, field.Shown, field.LinkType, field.Options);
         }
 
         [Fact]
         public void FieldMetadataReadsEveryCallForm()
         {
-            CustomAttribute label = Field(typeof(Contact), "ContactId");
-            Assert.Equal(("编号", true, "", ""), (label.Label, label.Shown, label.LinkType, label.Options));
-            CustomAttribute linked = Field(typeof(Contact), "CustomerId");
-            Assert.Equal(("客户编号", true, "Customer", ""), (linked.Label, linked.Shown, linked.LinkType, linked.Options));
-            CustomAttribute options = Field(typeof(Contact), "IsPrimary");
-            Assert.Equal(("主联系人", true, "", "0,否|1,是"), (options.Label, options.Shown, options.LinkType, options.Options));
-            CustomAttribute hidden = Field(typeof(Customer), "CustomerICP");
-            Assert.Equal(("备案号码", false, "", ""), (hidden.Label, hidden.Shown, hidden.LinkType, hidden.Options));
-            CustomAttribute all = Field(typeof(UserCustomType), "IsSystem");
-            Assert.Equal(("系统保留", false, "", "1,否|0,是"), (all.Label, all.Shown, all.LinkType, all.Options));
+            Assert.Equal(("编号", true, "", ""), Field(typeof(Contact), "ContactId"));
+            Assert.Equal(("客户编号", true, "Customer", ""), Field(typeof(Contact), "CustomerId"));
+            Assert.Equal(("主联系人", true, "", "0,否|1,是"), Field(typeof(Contact), "IsPrimary"));
+            Assert.Equal(("备案号码", false, "", ""), Field(typeof(Customer), "CustomerICP"));
+            Assert.Equal(("系统保留", false, "", "1,否|0,是"), Field(typeof(UserCustomType), "IsSystem"));
             Assert.Equal("项目明细表", typeof(Web).GetCustomAttribute<CustomAttribute>().Label);
         }
 
