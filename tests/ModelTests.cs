@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using GarsaRix;
 using NFCommon;
@@ -70,6 +71,23 @@ namespace Tests
             Assert.NotEqual(customer, new Customer { CustomerId = 2, CompanyName = "A" });
             Assert.False(customer.Equals(null));
             Assert.False(new Contact { ContactId = 1 }.Equals(new Web { WebId = 1 }));
+
+            // Records equal by id hash alike, so a hash set keeps one of each pair.
+            object[][] pairs =
+            {
+                new object[] { customer, new Customer { CustomerId = 1, CompanyName = "B" } },
+                new object[] { new Contact { ContactId = 3 }, new Contact { ContactId = 3 } },
+                new object[] { new MaintainLog { ID = 3 }, new MaintainLog { ID = 3 } },
+                new object[] { new UserCustomType { TypeId = 3 }, new UserCustomType { TypeId = 3 } },
+                new object[] { new UserDetails { UDID = 3 }, new UserDetails { UDID = 3 } },
+                new object[] { new Users { UserID = 3 }, new Users { UserID = 3 } },
+                new object[] { new Web { WebId = 3 }, new Web { WebId = 3 } },
+                new object[] { new WebFile { ID = 3 }, new WebFile { ID = 3 } },
+            };
+            foreach (object[] pair in pairs)
+            {
+                Assert.Single(new HashSet<object>(pair));
+            }
         }
 
         [Fact]

@@ -119,5 +119,13 @@ namespace NFModel
             if (!(obj is Contact)) return base.Equals(obj);
             return this.ContactId == (obj as Contact).ContactId;
         }
+
+        /// <summary>
+        /// Hashes ContactId, the one value that Equals compares, so equal records hash alike.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return this.ContactId.GetHashCode();
+        }
     }
 }

@@ -121,5 +121,13 @@ namespace NFModel
             if (!(obj is Customer)) return base.Equals(obj);
             return this.CustomerId == (obj as Customer).CustomerId;
         }
+
+        /// <summary>
+        /// Hashes CustomerId, the one value that Equals compares, so equal records hash alike.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return this.CustomerId.GetHashCode();
+        }
     }
 }

@@ -67,5 +67,13 @@ namespace NFModel
             if (!(obj is MaintainLog)) return base.Equals(obj);
             return this.ID == (obj as MaintainLog).ID;
         }
+
+        /// <summary>
+        /// Hashes ID, the one value that Equals compares, so equal records hash alike.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return this.ID.GetHashCode();
+        }
     }
 }

@@ -82,5 +82,13 @@ namespace NFModel
             if (!(obj is UserCustomType)) return base.Equals(obj);
             return this.TypeId == (obj as UserCustomType).TypeId;
         }
+
+        /// <summary>
+        /// Hashes TypeId, the one value that Equals compares, so equal records hash alike.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return this.TypeId.GetHashCode();
+        }
     }
 }

@@ -66,5 +66,13 @@ namespace NFModel
             if (!(obj is UserDetails)) return base.Equals(obj);
             return this.UDID == (obj as UserDetails).UDID;
         }
+
+        /// <summary>
+        /// Hashes UDID, the one value that Equals compares, so equal records hash alike.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return this.UDID.GetHashCode();
+        }
     }
 }

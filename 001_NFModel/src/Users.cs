@@ -72,5 +72,13 @@ namespace NFModel
             if (!(obj is Users)) return base.Equals(obj);
             return this.UserID == (obj as Users).UserID;
         }
+
+        /// <summary>
+        /// Hashes UserID, the one value that Equals compares, so equal records hash alike.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return this.UserID.GetHashCode();
+        }
     }
 }

@@ -145,5 +145,13 @@ namespace NFModel
             if (!(obj is Web)) return base.Equals(obj);
             return this.WebId == (obj as Web).WebId;
         }
+
+        /// <summary>
+        /// Hashes WebId, the one value that Equals compares, so equal records hash alike.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return this.WebId.GetHashCode();
+        }
     }
 }

@@ -62,5 +62,13 @@ namespace NFModel
             if (!(obj is WebFile)) return base.Equals(obj); 
             return this.ID == (obj as WebFile).ID;
         }
+
+        /// <summary>
+        /// Hashes ID, the one value that Equals compares, so equal records hash alike.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return this.ID.GetHashCode();
+        }
     }
 }
