@@ -5,6 +5,10 @@ namespace NFModel
     /// <summary>
     /// 系统日志
     /// </summary>
+    /// <remarks>
+    /// Unlike the other records, this class has no base type and is not marked serializable. It
+    /// cannot Clone, and it compares by reference.
+    /// </remarks>
     public class SystemLog
     {
         /// <summary>
@@ -13,8 +17,7 @@ namespace NFModel
         public int ID { get; set; }
 
         /// <summary>
-        /// Unlike the other records, this class has no base type and is not marked serializable. It
-        /// cannot Clone, and it compares by reference.
+        /// 日志类型
         /// </summary>
         public string LogType { get; set; }
 
